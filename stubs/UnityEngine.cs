@@ -165,6 +165,8 @@ namespace UnityEngine
 					}
 				}
 			}
+			// A coroutine started in this frame's Update has run its first step and waits for the next frame.
+			List< IEnumerator[] > running = behaviours.ConvertAll( behaviour => behaviour.coroutines.ToArray() );
 			foreach( MonoBehaviour behaviour in behaviours ){
 				if( !( behaviour.started ) ){
 					behaviour.started = true;
@@ -172,11 +174,11 @@ namespace UnityEngine
 				}
 				Call( behaviour, "Update" );
 			}
-			foreach( MonoBehaviour behaviour in behaviours ){
-				foreach( IEnumerator routine in behaviour.coroutines.ToArray() ){
+			for( int i = 0; i < behaviours.Count; i++ ){
+				foreach( IEnumerator routine in running[ i ] ){
 					// A coroutine stopped earlier in this frame is not moved on.
-					if( behaviour.coroutines.Contains( routine ) && !( routine.MoveNext() ) ){
-						behaviour.coroutines.Remove( routine );
+					if( behaviours[ i ].coroutines.Contains( routine ) && !( routine.MoveNext() ) ){
+						behaviours[ i ].coroutines.Remove( routine );
 					}
 				}
 			}
