@@ -5,6 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using StbImageSharp;
 
@@ -157,14 +158,7 @@ namespace UnityEngine
 		public	static	void	Frame( float deltaTime )
 		{
 			Time.deltaTime = deltaTime;
-			List< MonoBehaviour > behaviours = new List< MonoBehaviour >();
-			foreach( GameObject obj in GameObject.liveObjects.ToArray() ){
-				foreach( Component component in obj.components.ToArray() ){
-					if( component is MonoBehaviour behaviour ){
-						behaviours.Add( behaviour );
-					}
-				}
-			}
+			List< MonoBehaviour > behaviours = GameObject.liveObjects.SelectMany( obj => obj.components ).OfType< MonoBehaviour >().ToList();
 			// A coroutine started in this frame's Update has run its first step and waits for the next frame.
 			List< IEnumerator[] > running = behaviours.ConvertAll( behaviour => behaviour.coroutines.ToArray() );
 			foreach( MonoBehaviour behaviour in behaviours ){
