@@ -11,7 +11,7 @@ public static class Program
 	public	static	int	Main( string[] args )
 	{
 		if( args.Length >= 2 && args[ 0 ] == "chara" ){
-			ShowChara( args[ 1.. ] );
+			ShowChara( Array.ConvertAll( args[ 1.. ], int.Parse ) );
 			return 0;
 		}
 		if( args.Length >= 2 && args[ 0 ] == "button" ){
@@ -25,7 +25,7 @@ public static class Program
 	//--------------------
 	// ロト結果の画面を組み、プリロードしてから順にキャラを変える
 	//--------------------
-	private	static	void	ShowChara( string[] charaIds )
+	private	static	void	ShowChara( int[] charaIds )
 	{
 		EngineLoop.Clear();
 		GameObject	charaImage	= new GameObject( "CharaImage" );
@@ -33,8 +33,8 @@ public static class Program
 		UILabel		label		= new GameObject( "CommentLabel" ).AddComponent< UILabel >();
 		LotoResultCharaController	controller = new GameObject( "LotoResult" ).AddComponent< LotoResultCharaController >();
 
-		foreach( string charaId in charaIds ){
-			controller.SetCharaListAdd( int.Parse( charaId ) );
+		foreach( int charaId in charaIds ){
+			controller.SetCharaListAdd( charaId );
 		}
 		controller.StartLoadCharaImage();
 		// The list is empty once the preload is done, and GetCharaId then returns the index asked for.
@@ -43,8 +43,8 @@ public static class Program
 		}
 		Console.WriteLine( "preloaded after frame {0}", FrameCount );
 
-		foreach( string charaId in charaIds ){
-			controller.ChangeCharaImage( int.Parse( charaId ) );
+		foreach( int charaId in charaIds ){
+			controller.ChangeCharaImage( charaId );
 			do {
 				RunFrame();
 				Console.WriteLine( "frame {0}: phase {1}, alpha {2:0.00} / {3:0.00}, texture {4}, x {5}, size {6}x{7}",
