@@ -126,6 +126,7 @@ public class LotoResultCharaController: AbstractVLSceneController
 				// ロードしてなかった場合、ロードを開始する
 				if( loading == false ){
 					loading = true;
+					time = 0f;
 					StartCoroutine( LoadTexture( fileName ) );
 					yield return null;
 				} else {

@@ -73,15 +73,19 @@ public class LotoResultCharaControllerTests
 	}
 
 	[Fact]
-	public void PreloadCachesShippedImagesAndDropsAMissingOneAfterThreeSeconds()
+	public void PreloadCachesShippedImagesAndDropsEachMissingOneAfterThreeSeconds()
 	{
 		Controller.SetCharaListAdd( 1 );
 		Controller.SetCharaListAdd( 99 );
+		Controller.SetCharaListAdd( 98 );
 		Controller.StartLoadCharaImage();
 
 		RunFrames( 180 );
 		Assert.Equal( 99, Controller.GetCharaId( 0 ) );
+		// The next missing ID waits its own three seconds.
 		RunFrames( 30 );
+		Assert.Equal( 98, Controller.GetCharaId( 0 ) );
+		RunFrames( 180 );
 		Assert.Equal( 0, Controller.GetCharaId( 0 ) );
 
 		Controller.ChangeCharaImage( 1 );
