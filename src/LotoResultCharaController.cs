@@ -54,8 +54,8 @@ public class LotoResultCharaController: AbstractVLSceneController
 		// Phase 1 is set when the fade-out ends: the new image is applied while fully transparent,
 		// then faded in. Phase 2 marks the end of the fade-in.
 		if( Phase == 1 ){
-			SetCHaraTexture();
-			AlphaAnimation = ItemIcpnFadeIn();
+			SetCharaTexture();
+			AlphaAnimation = CharaImageFadeIn();
 			StartCoroutine( AlphaAnimation );
 		}
 		
@@ -161,7 +161,7 @@ public class LotoResultCharaController: AbstractVLSceneController
 		if( AlphaAnimation != null ){
 			StopAlphaAnimation();
 		}
-		AlphaAnimation = ItemIcpnFadeOut();
+		AlphaAnimation = CharaImageFadeOut();
 		StartCoroutine( AlphaAnimation );
 
 	}
@@ -169,7 +169,7 @@ public class LotoResultCharaController: AbstractVLSceneController
 	//--------------------
 	// キャラクター画像を設定する
 	//--------------------
-	private void SetCHaraTexture()
+	private void SetCharaTexture()
 	{
 		string		fileName = string.Format( CharaImageFileName, ChangeCharaId );
 		Texture2D	loadTexture;
@@ -193,7 +193,7 @@ public class LotoResultCharaController: AbstractVLSceneController
 	//--------------------
 	// フェードアウト
 	//--------------------
-	private IEnumerator ItemIcpnFadeOut()
+	private IEnumerator CharaImageFadeOut()
 	{
 		FadeAnimation = true;
 		bool	end = false;
@@ -225,7 +225,7 @@ public class LotoResultCharaController: AbstractVLSceneController
 	//--------------------
 	// フェードイン
 	//--------------------
-	private IEnumerator ItemIcpnFadeIn()
+	private IEnumerator CharaImageFadeIn()
 	{
 		FadeAnimation = true;
 		bool	end = false;
