@@ -16,6 +16,7 @@ public class LotoResultCharaController: AbstractVLSceneController
 
 	public	bool	FadeAnimation;
 	public	int		Phase;
+	// At 8 per second, a full fade from 1 to 0 takes about 0.125 seconds.
 	private float	FadeSpeed = 8f;
 	private IEnumerator	AlphaAnimation;
 	private	int		ChangeCharaId;
@@ -198,12 +199,10 @@ public class LotoResultCharaController: AbstractVLSceneController
 		FadeAnimation = true;
 		bool	end = false;
 		float	alpha = CharaImageTexture.alpha;
-		// At 8 per second, a full fade from 1 to 0 takes about 0.125 seconds.
-		float	speed = FadeSpeed;
 		
 		while( !( end ) ){
 
-			alpha -= ( Time.deltaTime * speed );
+			alpha -= ( Time.deltaTime * FadeSpeed );
 			if( alpha <= 0f ){
 				alpha = 0f;
 			}
@@ -230,10 +229,9 @@ public class LotoResultCharaController: AbstractVLSceneController
 		FadeAnimation = true;
 		bool	end = false;
 		float	alpha = 0;
-		float	speed = FadeSpeed;
 		while( !( end ) ){
 			
-			alpha += Time.deltaTime * speed;
+			alpha += Time.deltaTime * FadeSpeed;
 			CharaImageTexture.alpha	= alpha;
 			CommentLabel.alpha		= alpha;
 			if( alpha >= 1f ){
