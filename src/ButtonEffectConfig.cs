@@ -127,7 +127,7 @@ public class ButtonEffectConfig
 			dict.Add("ButtonSendMail",new EffectDTO{se=SE_TYPE.SE_01,viewStart=EFFECT_TYPE.NONE,play=EFFECT_TYPE.NONE,tap=EFFECT_TYPE.NONE,tapAfter=EFFECT_TYPE.NONE}); //メールを送るボタン.
 			dict.Add("ButtonPrivacy",new EffectDTO{se=SE_TYPE.SE_01,viewStart=EFFECT_TYPE.NONE,play=EFFECT_TYPE.NONE,tap=EFFECT_TYPE.NONE,tapAfter=EFFECT_TYPE.NONE}); //プライバシーポリシー.
 			// "ButtonSkip" and "Skip" are separate keys with different settings. This one has no
-			// tap effect, while "Skip" pops up and expands on tap.
+			// animation, while "Skip" pops up on play and expands on tap.
 			dict.Add("ButtonSkip",new EffectDTO{se=SE_TYPE.SE_01,viewStart=EFFECT_TYPE.NONE,play=EFFECT_TYPE.NONE,tap=EFFECT_TYPE.NONE,tapAfter=EFFECT_TYPE.NONE}); //スキップ.
 			// Keys use the default string comparer, so case matters. "buttonOk" and
 			// "buttonCharaSelect" start in lower case and only match a name spelled exactly that
